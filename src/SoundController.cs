@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class SoundController : MonoBehaviour
+{
+		public static SoundController Static;
+		public AudioSource clickSound;
+
+		void Start ()
+		{
+				Static = this;
+		}
+
+		public void PlayClickSound ()
+		{
+				clickSound.Play ();
+		}
+}
