@@ -1,4 +1,4 @@
-// The start: does the engine's part, creating the scripts, sending them Start and Update, feeding the input.
+// The start: does the engine's part.
 using System.Reflection;
 using UnityEngine;
 
@@ -42,7 +42,7 @@ public class Scene
 				ExitDialogScript dialog = Build ();
 				for (int i = 0; i + 1 < args.Length; i += 2) {
 						Click (dialog, float.Parse (args [i]), float.Parse (args [i + 1]));
-						Debug.Log ("dialog: " + dialog.gameObject.activeSelf + ", main menu: " + dialog.mainMenu.activeSelf + ", quits: " + Application.quits);
+						Debug.Log ("dialog: " + dialog.gameObject.activeSelf + ", main menu: " + dialog.mainMenu.activeSelf);
 				}
 		}
 }

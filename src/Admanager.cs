@@ -24,8 +24,14 @@ public class Admanager : MonoBehaviour
 				// Preload Heyzap Interstitial Ad
 				HZInterstitialAd.fetch ();
 				//Create Ad banner object
+				if (bannerView != null) {
+						bannerView.Destroy ();
+				}
 				bannerView = new BannerView ("YOUR_ADMOB_BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
 				//Admob Initialize Interstitial Ad. Replace from admob publisher account.
+				if (interstitial != null) {
+						interstitial.Destroy ();
+				}
 				interstitial = new InterstitialAd ("YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID");
 				BannerLaod ();// Call Function to load banner.
 				AdmobLoad ();// Call Function to load AdmobInterstitial Ad.

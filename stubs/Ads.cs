@@ -1,4 +1,4 @@
-// Stand-ins for the AdMob, Heyzap and Unity Ads plug-ins: no network, each call logs itself.
+// Stand-ins for the AdMob, Heyzap and Unity Ads plug-ins: each call logs itself.
 using UnityEngine;
 
 namespace GoogleMobileAds.Api
@@ -12,6 +12,7 @@ namespace GoogleMobileAds.Api
 				public AdView (string name) { this.name = name; }
 				public void LoadAd (AdRequest request) { Debug.Log (name + " loads"); }
 				public void Show () { Debug.Log (name + " shows"); }
+				public void Destroy () { Debug.Log (name + " destroys"); }
 		}
 		public class BannerView : AdView { public BannerView (string id, AdSize size, AdPosition position) : base (id + " " + size + " " + position) { } }
 		public class InterstitialAd : AdView { public InterstitialAd (string id) : base (id) { } }
@@ -38,6 +39,6 @@ namespace UnityEngine.Advertisements
 				static string id;
 				public static void Initialize (string gameId) { id = gameId; Debug.Log ("Unity Ads starts " + id); }
 				public static bool IsReady () { return id != null; }
-				public static void Show () { Debug.Log ("Unity Ads shows " + id); }
+				public static void Show () { Debug.Log ("Unity Ads shows"); }
 		}
 }

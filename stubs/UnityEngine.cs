@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts and the start call.
+// Stand-in for the Unity engine.
 namespace UnityEngine
 {
 		public enum KeyCode { Mouse0 }
@@ -30,6 +30,6 @@ namespace UnityEngine
 				public static bool GetKeyDown (KeyCode key) { return down == key; }
 				public static bool GetKeyUp (KeyCode key) { return up == key; }
 		}
-		public static class Application { public static bool quits; public static void Quit () { quits = true; Debug.Log ("Application quits"); } }
+		public static class Application { public static void Quit () { Debug.Log ("Application quits"); } }
 		public static class Debug { public static void Log (object message) { System.Console.WriteLine (message); } }
 }

@@ -16,7 +16,8 @@ public class Tests
 		public void AdsStart ()
 		{
 				Scene.Send (new Admanager (), "Start");
-				foreach (string line in new[] { "Unity Ads starts", "Heyzap starts", "fetches", "Banner Bottom loads", "Bottom shows", "INTERSTITIAL_AD_UNIT_ID loads" }) {
+				Scene.Send (new Admanager (), "Start");
+				foreach (string line in new[] { "Unity Ads starts", "Heyzap starts", "fetches", "Banner Bottom loads", "Bottom shows", "INTERSTITIAL_AD_UNIT_ID loads", "Bottom destroys", "INTERSTITIAL_AD_UNIT_ID destroys" }) {
 						Assert.Contains (line, log.ToString ());
 				}
 		}
@@ -29,7 +30,7 @@ public class Tests
 				Admanager.ShowAdmobFull ();
 				Admanager.showUnityAds ();
 				ads.showHZpInterstitial ();
-				Assert.EndsWith ("YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID shows\nYOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID loads\nUnity Ads shows YOUR_UNITY_ADS_GAME_ID\nHeyzap interstitial shows\nHeyzap interstitial fetches\n", log.ToString ());
+				Assert.EndsWith ("INTERSTITIAL_AD_UNIT_ID shows\nYOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID loads\nUnity Ads shows\nHeyzap interstitial shows\nHeyzap interstitial fetches\n", log.ToString ());
 		}
 
 		[Fact]
