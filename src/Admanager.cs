@@ -10,12 +10,12 @@ public class Admanager : MonoBehaviour
 
 		void Start ()
 		{
-				InitializADS ();
+				InitializeAds ();
 				ShowBanner ();
 		}
 
 		//	Unity Ads Initialization & Show 
-		public static void InitializADS ()
+		public static void InitializeAds ()
 		{
 				// Unity Ads Initialization. Get your unity ID from unity panel. 
 				Advertisement.Initialize ("YOUR_UNITY_ADS_GAME_ID");
@@ -33,7 +33,7 @@ public class Admanager : MonoBehaviour
 						interstitial.Destroy ();
 				}
 				interstitial = new InterstitialAd ("YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID");
-				BannerLaod ();// Call Function to load banner.
+				BannerLoad ();// Call Function to load banner.
 				AdmobLoad ();// Call Function to load AdmobInterstitial Ad.
 				
 		}
@@ -69,7 +69,7 @@ public class Admanager : MonoBehaviour
 		/// Banners Load Function
 		/// These Ads are fill rate dependent.
 		/// </summary>
-		public static void BannerLaod ()
+		public static void BannerLoad ()
 		{
 				
 				AdRequest request = new AdRequest.Builder ().Build ();// Create empty request
@@ -83,7 +83,7 @@ public class Admanager : MonoBehaviour
 		public static void ShowBanner ()
 		{
 				bannerView.Show ();
-				BannerLaod ();
+				BannerLoad ();
 		}
 
 		/// <summary>
