@@ -31,9 +31,9 @@ public class  ExitDialogScript : MonoBehaviour
 		void MouseUp (Vector3 sp)
 		{
 				i = 0;
-				foreach (Renderer rendererType in menuButtonRenders) {
+				foreach (Renderer buttonRenderer in menuButtonRenders) {
 						if (i < 5) {
-								rendererType.material.mainTexture = buttonTexture [0];
+								buttonRenderer.material.mainTexture = buttonTexture [0];
 						}
 						i++;		
 				}
